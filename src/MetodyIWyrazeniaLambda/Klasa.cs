@@ -1,0 +1,10 @@
+namespace MetodyIWyrazeniaLambda
+{
+    class Klasa
+    {
+        public int Kwadrat        (int arg)
+        {
+            return arg * arg;
+        }
+    }
+}
