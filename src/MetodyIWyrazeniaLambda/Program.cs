@@ -38,7 +38,7 @@ namespace MetodyIWyrazeniaLambda
 
             var zrodlo = new[] { 1, 4, 2, 2, 6 };
             //1.query
-            IEnumerable<int> wynik = from i in zrodlo.Cast<int>()
+            IEnumerable<int> wynik = from i in zrodlo
                          where i < 4
                          select i * i;
             string kon = "";
