@@ -2,7 +2,7 @@ namespace MetodyIWyrazeniaLambda
 {
     class Klasa
     {
-        public int Kwadrat        (int arg)
+        public int Kwadrat(int arg)
         {
             return arg * arg;
         }
